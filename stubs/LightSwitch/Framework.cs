@@ -111,6 +111,7 @@ namespace Microsoft.LightSwitch.Framework
             {
                 return (TEntity)details.Owner;
             }
+            // A saved row not yet loaded: the entity is made as AddNew makes one, and Attach takes the row instead of a new implementation.
             loading = (IEntityImplementation)Store.Copy(row, Details.DataService.Details.Implementation.CreateObject(implementationType));
             return AddNew();
         }

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Security.Principal;
 using System.Threading;
+using System.Threading.Tasks;
 using LightSwitchApplication;
 using Xunit;
 
@@ -217,6 +218,34 @@ namespace Tests
             var people = new LightSwitchApplication.Implementation.ApplicationDataDataService().ProcessRequest("People").Cast<Person>();
 
             Assert.Equal("Berners-Lee", people.Single(p => p.Id == id).LastName);
+        }
+
+        // Each start is afresh, in an AppDomain of its own: the first requests arrive together.
+        [Fact]
+        public void EndpointServesRequestsThatArriveTogetherAtStart()
+        {
+            for (var start = 0; start < 5; start++)
+            {
+                var domain = AppDomain.CreateDomain("fresh", null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    domain.DoCallBack(ServeRequestsTogether);
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            }
+        }
+
+        private static void ServeRequestsTogether()
+        {
+            var start = new Barrier(8);
+            Task.WaitAll(Enumerable.Range(0, 8).Select(i => Task.Factory.StartNew(() =>
+            {
+                start.SignalAndWait();
+                new LightSwitchApplication.Implementation.ApplicationDataDataService().ProcessRequest("People");
+            }, TaskCreationOptions.LongRunning)).ToArray());
         }
 
         private static void SignIn(string name)

@@ -14,7 +14,7 @@ namespace LightSwitchApplication.Implementation
     public partial class ApplicationData : ObjectContext
     {
         /// <summary>
-        /// Initializes a new ApplicationData object using the connection string found in the 'ApplicationData' section of the application configuration file.
+        /// Initializes a new ApplicationData object with the given entity connection string.
         /// </summary>
         public ApplicationData(string connectionString)
             : base(connectionString, "ApplicationData")

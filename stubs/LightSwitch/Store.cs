@@ -24,7 +24,7 @@ namespace Microsoft.LightSwitch
         internal static IDataWorkspace OpenWorkspace;
 
         // The part that the application's assembly exports (MEF).
-        internal static T Export<T>(Assembly assembly) => containers.GetOrAdd(assembly, a => new CompositionContainer(new AssemblyCatalog(a), true)).GetExportedValue<T>();
+        internal static T Export<T>(Assembly assembly) => containers.GetOrAdd(assembly, a => new CompositionContainer(new AssemblyCatalog(a), isThreadSafe: true)).GetExportedValue<T>();
 
         internal static object CurrentApplication(Type applicationType) => applicationType.GetProperty("Current").GetValue(null);
 

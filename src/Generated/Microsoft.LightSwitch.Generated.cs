@@ -369,12 +369,12 @@ namespace LightSwitchApplication
         
         public global::LightSwitchApplication.Person People_Single(int? Id)
         {
-            return ((global::LightSwitchApplication.ApplicationData.DetailsClass.MethodSet)(base.Details.Methods)).People_Single.CreateInvocation(new object[] { Id }).Execute();
+            return base.Details.Methods.People_Single.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public global::LightSwitchApplication.Person People_SingleOrDefault(int? Id)
         {
-            return ((global::LightSwitchApplication.ApplicationData.DetailsClass.MethodSet)(base.Details.Methods)).People_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
+            return base.Details.Methods.People_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
         }
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         public Person() : 
-                this((global::Microsoft.LightSwitch.Framework.EntitySet<Person>)null)
+                this(null)
         {
         }
 
